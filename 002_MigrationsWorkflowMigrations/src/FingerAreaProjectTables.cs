@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Migrations.Workflow.Migrations
+{
+    [DbContext(typeof(DAL.Workflow.ApplicationContext.WorkflowContext))]
+    [Migration("20250422113209_FingerAreaProjectTables")]
+    public partial class FingerAreaProjectTables : Migration
+    {
+    }
+}
