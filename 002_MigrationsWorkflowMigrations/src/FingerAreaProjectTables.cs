@@ -8,5 +8,10 @@ namespace Migrations.Workflow.Migrations
     [Migration("20250422113209_FingerAreaProjectTables")]
     public partial class FingerAreaProjectTables : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.Sql(@"create table FingerAreas (Id integer primary key, Title text);
+create table Projects (Id integer primary key, Title text, FingerAreaId integer);");
+        }
     }
 }

@@ -7,5 +7,8 @@ namespace Migrations.Workflow.Migrations {
     [DbContext(typeof(WorkflowContext))]
     [Migration("20230731122602_updateJobOfferRequest")]
     public partial class updateJobOfferRequest : Migration {
+        protected override void Up(MigrationBuilder migrationBuilder) {
+            migrationBuilder.Sql("alter table JobOfferRequests add Description text");
+        }
     }
 }

@@ -1,0 +1,9 @@
+namespace Models.Global
+{
+    public class User
+    {
+        public int Id { get; set; }
+        public string NationalCode { get; set; }
+        public string FirstAndLastName { get; set; }
+    }
+}
