@@ -27,7 +27,7 @@ namespace Workflow.Tests
 
             var company1 = await service.GetAll(new RequestSearchDto { displayCompanyId = 1 });
             Assert.Equal(2, company1.totalCount);
-            Assert.Equal(new[] { 240, 720 }, company1.items.Select(i => i.requestedOverTimeHoursCount));
+            Assert.Equal(new[] { 1, 3 }, company1.items.Select(i => i.requestedOverTimeHoursCount));
 
             var page2 = await service.GetAllOverTimeRequest(new OverTimeRequestFilter { pageNumber = 2, pageSize = 2 });
             Assert.Equal(3, page2.totalCount);

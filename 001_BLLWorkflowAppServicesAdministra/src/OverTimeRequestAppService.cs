@@ -45,7 +45,7 @@ namespace BLL.Workflow.AppServices.AdministrativeRequests
                     isForFirstLoginToMobileSystem = dm.Request.IsForFirstLoginToMobileSystem,
                     mobileCheckInDateTime1 = dm.Request.StartDateTime,
                     mobileCheckOutDateTime1 = dm.Request.EndDateTime,
-                    requestedOverTimeHoursCount = dm.RequestedOverTimeHoursCount*8*30,
+                    requestedOverTimeHoursCount = dm.RequestedOverTimeHoursCount,
                     status = dm.Request.Status,
                     registrationDateTime = dm.Request.RegistrationDateTime,
                     invalidTagIds = dm.Request.InvalidTagId,
