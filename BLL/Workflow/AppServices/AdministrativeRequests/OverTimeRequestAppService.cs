@@ -26,7 +26,6 @@ namespace BLL.Workflow.AppServices.AdministrativeRequests
     {
         public async Task<PagingResult<OverTimeRequestGridDto>> GetAll(RequestSearchDto search)
         {
-            var displayUserName = (byte)1;
             #region checks
             if (search.displayCompanyId != 0)
                 search.mustHaveClause += " and req.displayCompanyId = '" + search.displayCompanyId + "'";
